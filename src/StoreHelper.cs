@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class StoreHelper {
+	public static int totalUserCoins;
+}
