@@ -62,10 +62,10 @@ namespace UnityEngine
 		{
 			if (!activeSelf)
 				return;
-			foreach (MonoBehaviour component in components.ToList())
+			foreach (MonoBehaviour component in components)
 			{
 				MethodInfo method = component.GetType().GetMethod(methodName,
-					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, System.Type.EmptyTypes, null);
+					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 				method?.Invoke(component, null);
 			}
 		}
